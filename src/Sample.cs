@@ -82,8 +82,8 @@ namespace TileViewSample
         /// </summary>
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            bool readOnly = (bool)value;
-            if (readOnly)
+            bool isMaximized = (bool)value;
+            if (isMaximized)
                 return TileViewItemState.Maximized;
             return TileViewItemState.Restored;
         }
